@@ -2,6 +2,11 @@ using UnityEngine;
 
 public partial class Controller : MonoBehaviour
 {
+	public float speed;
+	private float hAxis;
+	private float vAxis;
+	private CharacterController controller;
+
 	public Controller()
 	{
 		this.speed = 0.5f;

@@ -3,6 +3,9 @@ using UnityEngine;
 
 public partial class PlayerController : MonoBehaviour
 {
+	public float speed;
+	private Rigidbody rig;
+
 	public PlayerController()
 	{
 		this.speed = 18f;

@@ -1,6 +1,11 @@
 using UnityEngine;
 public partial class SmoothFollow : MonoBehaviour
 {
+	public Transform target;
+	public float cameraSpeed;
+	public float zOffset;
+	public bool smoothFollow;
+
 	public SmoothFollow()
 	{
 		this.cameraSpeed = 15f;
