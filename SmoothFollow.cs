@@ -18,9 +18,8 @@ public partial class SmoothFollow : MonoBehaviour
         {
             // Y keeps the camera's own height.
             var position = this.transform.position;
-            var position2 = this.target.position;
 
-            position.x = position2.x;
+            position.x = this.target.position.x;
             position.z = this.target.position.z - this.zOffset;
 
             if (!this.smoothFollow)
