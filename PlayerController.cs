@@ -17,10 +17,10 @@ public partial class PlayerController : MonoBehaviour
 
 	private void Update()
 	{
-		float axis = Input.GetAxis("Horizontal");
-		float axis2 = Input.GetAxis("Vertical");
+		float hAxis = Input.GetAxis("Horizontal");
+		float vAxis = Input.GetAxis("Vertical");
 		// At speed 18 and 60 fps, full input moves 0.3 units per frame.
-		Vector3 vector = new Vector3(axis, 0f, axis2) * this.speed * Time.deltaTime;
+		Vector3 vector = new Vector3(hAxis, 0f, vAxis) * this.speed * Time.deltaTime;
 		this.rig.MovePosition(base.transform.position + vector);
 	}
 }
